@@ -20,7 +20,7 @@ namespace CSHARPSampleWebServiceClient.RMPISerCompWebServiceReference {
         [return: System.ServiceModel.MessageParameterAttribute(Name="predictionResults")]
         predictServiceReliabilityResponse predictServiceReliability(predictServiceReliabilityRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://mediator.example/ISerCompMediator/predictServiceReliabilityRequest"
+        [System.ServiceModel.OperationContractAttribute(Name="predictServiceReliabilityTask", Action="http://mediator.example/ISerCompMediator/predictServiceReliabilityRequest"
                     , ReplyAction="http://mediator.example/ISerCompMediator/predictServiceReliabilityResponse")]
         System.Threading.Tasks.Task<predictServiceReliabilityResponse> predictServiceReliabilityAsync(predictServiceReliabilityRequest request);
         
