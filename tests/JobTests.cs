@@ -11,6 +11,8 @@ namespace CSHARPSampleWebServiceClient.Tests {
         const String AsyncHeader = "Invoking via the SOAP-based web service the prediction workflow in an asynchronous way:";
         // (1 - 0.0001617) * (1 - 0.0000896) * (1 - 0.0000946), from Program.cs's failure models.
         const String Prediction = "Predicted reliability: 0.999654\nrr1 = 0.9998: not met";
+        // One run of the program prints both workflows.
+        static readonly Lazy<String> ProgramOutput = new Lazy<String>(RunProgram);
 
         // Runs the built client as a user does, with standard input closed, and returns what it printed.
         static String RunProgram() {
@@ -34,14 +36,13 @@ namespace CSHARPSampleWebServiceClient.Tests {
 
         [Fact]
         public void SynchronousWorkflowPrintsThePredictionOfTheBackEnd() {
-            String output = RunProgram();
+            String output = ProgramOutput.Value;
             Assert.Contains(Prediction, output.Substring(0, output.IndexOf(AsyncHeader)));
         }
 
         [Fact]
         public void AsynchronousWorkflowPrintsTheFeedbackOfThePrediction() {
-            String output = RunProgram();
-            Assert.Contains(AsyncHeader + "\n" + Prediction, output);
+            Assert.Contains(AsyncHeader + "\n" + Prediction, ProgramOutput.Value);
         }
 
         [Fact]
@@ -78,8 +79,6 @@ namespace CSHARPSampleWebServiceClient.Tests {
         public void BackEndFaultsReachTheCaller() {
             using (SerCompMediatorClient client = new SerCompMediatorClient()) {
                 Assert.Throws<FaultException>(() => client.getPredictionState("never-issued"));
-            }
-            using (SerCompMediatorClient client = new SerCompMediatorClient()) {
                 // Two failure models whose separating "\n" was dropped merge into one entry.
                 Assert.Throws<FaultException>(() => client.predictServiceReliability(
                     "SampleTranslator", "SampleTextualGenerator", "prediction.method = a", BackEnd.Bytes("rr1 = 0.9998"),
