@@ -23,19 +23,25 @@ namespace CSHARPSampleWebServiceClient {
             // The parameterless constructor takes its endpoint from the application configuration
             // file.
             RMPISerCompWebServiceReference.SerCompMediatorClient client = new RMPISerCompWebServiceReference.SerCompMediatorClient();
-            // The single blocking call takes all seven inputs in the contract's order: translator,
-            // generator, settings, requirements, profiles, workflow, failure models. A reordered
-            // argument of the same type still compiles.
-            byte[][] predictionResults = client.predictServiceReliability(
-                "SampleTranslator",
-                "SampleTextualGenerator",
-                predictionRunConfigurationSettingsProperties,
-                serviceReliabilityRequirements,
-                serviceUsageProfilesProperties,
-                branchingCondition,
-                failureProbabilities);
-            // Only the first result is decoded. An empty or null result array throws here.
-            System.Console.WriteLine(System.Text.Encoding.UTF8.GetString(predictionResults[0]));
+            try {
+                // The single blocking call takes all seven inputs in the contract's order: translator,
+                // generator, settings, requirements, profiles, workflow, failure models. A reordered
+                // argument of the same type still compiles.
+                byte[][] predictionResults = client.predictServiceReliability(
+                    "SampleTranslator",
+                    "SampleTextualGenerator",
+                    predictionRunConfigurationSettingsProperties,
+                    serviceReliabilityRequirements,
+                    serviceUsageProfilesProperties,
+                    branchingCondition,
+                    failureProbabilities);
+                // Only the first result is decoded. An empty or null result array throws here.
+                System.Console.WriteLine(System.Text.Encoding.UTF8.GetString(predictionResults[0]));
+                client.Close();
+            } catch {
+                client.Abort();
+                throw;
+            }
         }
 
         void InvokeViaWebServicePredictionWorkflowAsync(){
@@ -51,30 +57,36 @@ namespace CSHARPSampleWebServiceClient {
                                                                              "fpS31F3=0.0000946");
 
             RMPISerCompWebServiceReference.SerCompMediatorClient client = new RMPISerCompWebServiceReference.SerCompMediatorClient();
-            // Starting a job sends only translator, settings, usage profiles, workflow and failure
-            // models, and returns an ID that the later state and feedback calls must reuse.
-            String predictionID = client.predictServiceReliabilityAsync(
-                                                                        "SampleTranslator",
-                                                                        predictionRunConfigurationSettingsProperties,
-                                                                        serviceUsageProfilesProperties,
-                                                                        branchingCondition,
-                                                                        failureProbabilities);
-            // Polls every 500 ms and leaves only when the state equals 2; any other value keeps it
-            // looping with no timeout or cap on attempts.
-            while (true){
-                System.Threading.Thread.Sleep(500);
-                int predictionState = client.getPredictionState(predictionID);        
-                if (predictionState == 2){
-                    break;
+            try {
+                // Starting a job sends only translator, settings, usage profiles, workflow and failure
+                // models, and returns an ID that the later state and feedback calls must reuse.
+                String predictionID = client.predictServiceReliabilityAsync(
+                                                                            "SampleTranslator",
+                                                                            predictionRunConfigurationSettingsProperties,
+                                                                            serviceUsageProfilesProperties,
+                                                                            branchingCondition,
+                                                                            failureProbabilities);
+                // Polls every 500 ms and leaves only when the state equals 2; any other value keeps it
+                // looping with no timeout or cap on attempts.
+                while (true){
+                    System.Threading.Thread.Sleep(500);
+                    int predictionState = client.getPredictionState(predictionID);        
+                    if (predictionState == 2){
+                        break;
+                    }
                 }
+                // Results are requested only after the poll loop exits. The generator name and
+                // reliability requirements go here, not to the start call, which takes neither.
+                byte[][] predictionResults = client.getPredictionFeedback(
+                    predictionID,
+                    "SampleTextualGenerator",
+                    serviceReliabilityRequirements);
+                Console.WriteLine(Encoding.UTF8.GetString(predictionResults[0]));
+                client.Close();
+            } catch {
+                client.Abort();
+                throw;
             }
-            // Results are requested only after the poll loop exits. The generator name and
-            // reliability requirements go here, not to the start call, which takes neither.
-            byte[][] predictionResults = client.getPredictionFeedback(
-                predictionID,
-                "SampleTextualGenerator",
-                serviceReliabilityRequirements);
-            Console.WriteLine(Encoding.UTF8.GetString(predictionResults[0]));
         }
 
         static void Main(string[] args) {
